@@ -16,6 +16,7 @@ namespace AscendanceRundownCore
             // Plugin startup logic
             
             Patch_WardenObjectiveManager.Inject(new Harmony("com.Talvitia.RundownCore"));
+            Patch_LG_SecurityDoor.Inject(new Harmony("com.Talvitia.RundownCore"));
             
         }
     }
