@@ -12,10 +12,10 @@ namespace AscendanceRundownCore
         public static LG_SecurityDoor OverloadDoor { get; set; }
         public static void Inject(Harmony instance)
         {
-            Type luring = typeof(LG_SecurityDoor);
-            Type staticLuringClass = typeof(Patch_LG_SecurityDoor);
+            Type original = typeof(LG_SecurityDoor);
+            Type patchClass = typeof(Patch_LG_SecurityDoor);
 
-            instance.Patch(luring.GetMethod(name: "Setup"), null, new HarmonyMethod(staticLuringClass, "Setup"), null);
+            instance.Patch(original.GetMethod(name: "Setup"), null, new HarmonyMethod(patchClass, "Setup"), null);
         }
 
         public static void Setup(LG_SecurityDoor __instance)

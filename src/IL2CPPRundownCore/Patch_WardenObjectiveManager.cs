@@ -11,10 +11,10 @@ namespace AscendanceRundownCore
     {
         public static void Inject(Harmony instance)
         {
-            Type luring = typeof(WardenObjectiveManager);
-            Type staticLuringClass = typeof(Patch_WardenObjectiveManager);
+            Type original = typeof(WardenObjectiveManager);
+            Type patchClass = typeof(Patch_WardenObjectiveManager);
 
-            instance.Patch(luring.GetMethod(name: "OnWinConditionSolved"), null, new HarmonyMethod(staticLuringClass, "OnWinConditionSolved"), null);
+            instance.Patch(original.GetMethod(name: "OnWinConditionSolved"), null, new HarmonyMethod(patchClass, "OnWinConditionSolved"), null);
         }
 
         public static void OnWinConditionSolved(LG_LayerType layer)
