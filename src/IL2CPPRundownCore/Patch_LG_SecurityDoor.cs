@@ -20,7 +20,7 @@ namespace AscendanceRundownCore
 
         public static void Setup(LG_SecurityDoor __instance)
         {
-            if ((RundownManager.Current.m_activeExpedition.LevelLayoutData != 100)) return;
+            if (RundownManager.Current.m_activeExpedition.LevelLayoutData != 100) return;
             if (__instance.LinksToLayerType == LG_LayerType.ThirdLayer)
             {
                 OverloadDoor = __instance;
